@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Forms;
+using GALVORIOUtility;
+
+namespace BRIRATIX {
+	public class GALVORIO25Main_ForUser : GALVORIO25Main {
+		public GALVORIO25Main_ForUser():base() {
+			// The constructor fixes the startup mode to PELVOTIA, so the inherited startup runs the
+			// end-user flow.
+			startupMode = StartupMode.PELVOTIA;
+		}
+
+		/// <summary>
+		/// Windows Forms needs a single-threaded apartment thread.
+		/// </summary>
+		[STAThread]
+		public static new void Main() {
+			// main_forUser
+			GALVORIO25Main_ForUser galvorio51 = new GALVORIO25Main_ForUser();
+			galvorio51.Start();
+		}
+	}
+}
