@@ -1,0 +1,13 @@
+using Xunit;
+
+namespace BRIRATIX.Tests
+{
+    public class SmokeTest
+    {
+        [Fact]
+        public void DefaultSerialStatusIsProcessing()
+        {
+            Assert.Equal(SerialStatus.Processing, default(SerialStatus));
+        }
+    }
+}
