@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using YCEUtility;
+using static BRIRATIX.YCEUtility;
 
 namespace BRIRATIX
 {

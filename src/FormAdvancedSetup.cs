@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using GALVORIOUtility = BRIRATIX.YCEUtility;
+using GALVORIO25Resources = BRIRATIX.YCE25Resources;
 
 namespace BRIRATIX
 {

@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
-using GALVORIOUtility;
+using static BRIRATIX.YCEUtility;
 
 namespace BRIRATIX {
 	public class GALVORIO25Main_ForUser : GALVORIO25Main {
 		public GALVORIO25Main_ForUser():base() {
-			// The constructor fixes the startup mode to PELVOTIA, so the inherited startup runs the
+			// The constructor fixes the startup mode to YCE26, so the inherited startup runs the
 			// end-user flow.
-			startupMode = StartupMode.PELVOTIA;
+			startupMode = StartupMode.YCE26;
 		}
 
 		/// <summary>
