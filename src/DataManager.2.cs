@@ -344,16 +344,16 @@ namespace BRIRATIX
                         {
                             // The removal works on a copy, so the array being scanned stays
                             // unchanged. Each match removes one occurrence and appends 255, which
-                            // keeps the length and moves later members up. With Number 3,
-                            // [3,5,3,7] becomes [5,7,255,255].
+                            // keeps the length and moves later members up. With the deleted
+                            // waypoint's Number 3, [3,5,3,7] becomes [5,7,255,255].
                             List<int> routeMemberNumber = new List<int>(r.MemberNumberArray);
 
                             for (int j = 0; j < r.MemberNumberArray.Length; j++)
                             {
-                                if (r.MemberNumberArray[j] == data.Number)
+                                if (r.MemberNumberArray[j] == WaypointDataList[i].Number)
                                 {
                                     // Listから削除して255を追加
-                                    routeMemberNumber.Remove(data.Number);
+                                    routeMemberNumber.Remove(WaypointDataList[i].Number);
                                     routeMemberNumber.Add(255);
                                 }
                             }
