@@ -895,6 +895,7 @@ namespace BRIRATIX
 
         #region DSC logs
 
+        // Texts of the log tables below that RXDistressLogData compares against.
         internal const string DSCLOGDATA_FORMAT_DISTRESS = "Distress";
         internal const string DSCLOGDATA_FORMAT_ALLSHIPS = "All Ships";
         internal const string DSCLOGDATA_STATUS_ACKNOWLEDGED_STR = "Acknowledged";
