@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using GALVORIOUtility;
 
 namespace BRIRATIX {
-	public class GALVORIO25Main_ForUser : GALVORIO25Main {
+	public class GALVORIO25Main_ForUser : YCE25Main {
 		public GALVORIO25Main_ForUser():base() {
 			// The constructor fixes the startup mode to PELVOTIA, so the inherited startup runs the
 			// end-user flow.

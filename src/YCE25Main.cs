@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BRIRATIX.Command;
-using BRIRATIX.Command.MemoryMap;
 using System.Reflection;
 using System.Windows.Forms;
 using System.IO;
@@ -9,7 +7,6 @@ using System.Resources;
 using System.Runtime.InteropServices;
 using System.Management;
 using System.Globalization;
-using BRIRATIX.Memory;
 
 namespace BRIRATIX
 {
