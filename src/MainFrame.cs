@@ -76,10 +76,11 @@ namespace BRIRATIX
             _PagePanel.Dock = DockStyle.Fill;
             _PagePanel.AutoScroll = true;
             this.Controls.Add(_PagePanel);
-            // the filled area is laid out last, after the tree and the status bar
+            // docking order: the status bar across the bottom, then the tree, then the page area
             _PagePanel.BringToFront();
+            statusStrip.SendToBack();
 
-            this.Text = "BRIRATIX";
+            this.Text = "BRIRATIX Editor";
             this.ClientSize = new Size(720, 530);
         }
 

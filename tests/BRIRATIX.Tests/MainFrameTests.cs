@@ -163,7 +163,7 @@ namespace BRIRATIX.Tests
             }
 
             string window;
-            using (Process program = Start(dir, "BRIRATIX", out window))
+            using (Process program = Start(dir, "BRIRATIX Editor", out window))
             {
                 program.Kill();
             }
