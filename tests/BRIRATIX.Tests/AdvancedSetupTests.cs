@@ -62,7 +62,7 @@ namespace BRIRATIX.Tests
                 Assert.Contains(name1.Text, Window.NodeTexts(frame));
 
                 name1.Text = "";
-                Window.Type(name1, "AB1");
+                Window.Type(name1, "AB\u00e91");
                 Assert.Equal("AB1", (string)dataManager.GetData(DataManager.DataManagerID.CHG1GroupName));
                 Assert.Contains("AB1", Window.NodeTexts(frame));
 
