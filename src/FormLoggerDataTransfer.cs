@@ -22,11 +22,6 @@ namespace BRIRATIX
         private SerialCommand _SerialCommand = new SerialCommand();
 
         /// <summary>
-        /// state of the transfer
-        /// </summary>
-        private SerialStatus _Status;
-
-        /// <summary>
         /// the file to write
         /// </summary>
         internal string OutputFilePath
@@ -64,7 +59,6 @@ namespace BRIRATIX
         /// </summary>
         private void FormLoggerDataTransfer_Shown(object sender, EventArgs e)
         {
-            _Status = SerialStatus.Processing;
             backgroundWorkerLoggerDataTransfer.RunWorkerAsync();
         }
 
@@ -92,7 +86,6 @@ namespace BRIRATIX
                 return;
             }
 
-            _Status = SerialStatus.Reading;
             List<string[]> records = new List<string[]>();
             for (int i = 0; i < count; i++)
             {
@@ -147,13 +140,13 @@ namespace BRIRATIX
         /// </summary>
         private void backgroundWorkerLoggerDataTransfer_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            _Status = (SerialStatus)e.Result;
-            if (_Status == SerialStatus.Success)
+            SerialStatus status = (SerialStatus)e.Result;
+            if (status == SerialStatus.Success)
             {
                 DialogResult = DialogResult.OK;
                 return;
             }
-            if (_Status == SerialStatus.Error)
+            if (status == SerialStatus.Error)
             {
                 MessageBox.Show(this, YCE25Resources.Dialog02_05, YCE25Resources.CaptionLoggerDataDownload,
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
