@@ -196,6 +196,33 @@ namespace BRIRATIX {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to The logger data in the radio was erased..
+        /// </summary>
+        internal static string Dialog02_03 {
+            get {
+                return ResourceManager.GetString("Dialog02_03", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The logger data could not be erased: the radio did not answer..
+        /// </summary>
+        internal static string Dialog02_04 {
+            get {
+                return ResourceManager.GetString("Dialog02_04", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The logger data transfer failed; no file was written..
+        /// </summary>
+        internal static string Dialog02_05 {
+            get {
+                return ResourceManager.GetString("Dialog02_05", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized resource of type System.Byte[].
         /// </summary>
         internal static byte[] GX2400GPS_USA_2400 {

@@ -1,17 +1,15 @@
 // Part of the radio's stand-in (radio.py): stores a port name in the program's registry value
 // COMPort, as Windows' port lookup would find the radio's port. It calls the program's own
-// YCEUtility.SetRegistoryData in BRIRATIX.exe beside it, so the value lands where the program reads it.
+// YCEUtility.SetRegistoryData (the program beside it), so the value lands where the program reads it.
 // Usage: mono setcomport.exe PORTNAME
 using System;
-using System.IO;
 using System.Reflection;
 
 class SetCOMPort
 {
 	static void Main(string[] args)
 	{
-		string dir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
-		Assembly program = Assembly.LoadFrom(Path.Combine(dir, "BRIRATIX.exe"));
+		Assembly program = Assembly.Load("BRIRATIX");
 		Type utility = program.GetType("BRIRATIX.YCEUtility", true);
 		object comPort = Enum.Parse(utility.GetNestedType("RegistoryDataType", BindingFlags.Public | BindingFlags.NonPublic), "COMPort");
 		utility.GetMethod("SetRegistoryData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -184,6 +185,47 @@ namespace BRIRATIX.Tests
                 Assert.Equal(new[] { YCE25Resources.CaptionLoggerDataErase }, Answering(() => status = new LogErase(null).Start(page)));
                 Assert.Equal(SerialStatus.Error, status);
             }
+        }
+
+        [Fact]
+        public void ThePagesThreeSettingsAreStoredAndShownAgain()
+        {
+            string name = string.Format(YCE25Resources.UserINIFileFormat, YCEUtility.ModelTypes.GX2400GPS,
+                YCEUtility.GetRegionName((int)YCEUtility.Region.USA), YCEUtility.Model2400.ToString("X4"));
+            DataManager dataManager = new DataManager(YCEUtility.StartupMode.YCE26);
+            dataManager.SetMemory(0, (byte[])new ResourceManager(typeof(YCE25Resources)).GetObject(name));
+            YCEUtility.SetDataManager(dataManager);
+            string[] combos = { "Pinning", "DifferentialGPS", "LoggerInterval" };
+            int[] stored = combos.Select(c => (int)dataManager.GetData(Id(c))).ToArray();
+            // Each setting to a value other than the template's.
+            int[] values = { 1 - stored[0], 1 - stored[1], (stored[2] + 1) % YCEUtility.LoggerInterval.Count };
+
+            using (FormOptionGPSSetup page = new FormOptionGPSSetup())
+            {
+                page.Refresh();
+                Combo(page, "Pinning").SelectedItem = ((YCEUtility.Pinning)values[0]).ToString();
+                Combo(page, "DifferentialGPS").SelectedItem = ((YCEUtility.DifferentialGPS)values[1]).ToString();
+                Combo(page, "LoggerInterval").SelectedValue = values[2];
+            }
+            Assert.Equal(values, combos.Select(c => (int)dataManager.GetData(Id(c))));
+
+            using (FormOptionGPSSetup page = new FormOptionGPSSetup())
+            {
+                page.Refresh();
+                Assert.Equal(((YCEUtility.Pinning)values[0]).ToString(), Combo(page, "Pinning").SelectedItem);
+                Assert.Equal(((YCEUtility.DifferentialGPS)values[1]).ToString(), Combo(page, "DifferentialGPS").SelectedItem);
+                Assert.Equal(values[2], Combo(page, "LoggerInterval").SelectedValue);
+            }
+        }
+
+        static DataManager.DataManagerID Id(string name)
+        {
+            return (DataManager.DataManagerID)Enum.Parse(typeof(DataManager.DataManagerID), name);
+        }
+
+        static ComboBox Combo(FormOptionGPSSetup page, string name)
+        {
+            return (ComboBox)typeof(FormOptionGPSSetup).GetField("comboBoxOptionGPSSetup" + name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
         }
 
         [Fact]
