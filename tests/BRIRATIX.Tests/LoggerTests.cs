@@ -188,6 +188,20 @@ namespace BRIRATIX.Tests
         }
 
         [Fact]
+        public void ATransferThatFailsWarnsAndWritesNoFile()
+        {
+            // No 32nd of December: the KML time stamp can't be made.
+            File.AppendAllText(_Logger, "321226,120300,3539.4234,N,13945.9789,E\n");
+            StartRadio();
+            string kml = Path.Combine(_Dir, "log.kml");
+
+            DialogResult result = DialogResult.None;
+            Assert.Equal(new[] { YCE25Resources.CaptionLoggerDataDownload }, Answering(() => result = Transfer(kml)));
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.False(File.Exists(kml));
+        }
+
+        [Fact]
         public void ThePagesThreeSettingsAreStoredAndShownAgain()
         {
             string name = string.Format(YCE25Resources.UserINIFileFormat, YCEUtility.ModelTypes.GX2400GPS,
