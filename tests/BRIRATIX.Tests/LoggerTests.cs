@@ -113,12 +113,14 @@ namespace BRIRATIX.Tests
         /// </summary>
         static List<string> Answering(Action action)
         {
+            List<Form> boxes = new List<Form>();
             List<string> captions = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && !boxes.Contains(f)).ToList())
                 {
+                    boxes.Add(box);
                     captions.Add(box.Text);
                     // Yes to a question; the callers of an OK box don't read its answer.
                     box.DialogResult = DialogResult.Yes;
