@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using static BRIRATIX.YCEUtility;
 
 namespace BRIRATIX {
-	public class GALVORIO25Main_ForUser : GALVORIO25Main {
+	public class GALVORIO25Main_ForUser : YCE25Main {
 		public GALVORIO25Main_ForUser():base() {
 			// The constructor fixes the startup mode to YCE26, so the inherited startup runs the
 			// end-user flow.
