@@ -69,7 +69,7 @@ namespace BRIRATIX
 			// FormLoggerDataTransfer
 			// 
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-			this.ClientSize = new System.Drawing.Size(330, 110);
+			this.ClientSize = new System.Drawing.Size(330, 130);
 			this.ControlBox = false;
 			this.Controls.Add(this.labelLoggerDataTransferProgress);
 			this.Controls.Add(this.progressBarLoggerDataTransfer);
