@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace BRIRATIX
@@ -8,6 +9,180 @@ namespace BRIRATIX
 	/// </summary>
 	public partial class FormAdvancedDSCSetup : Form, IFormBase
 	{
+		/// <summary>
+		/// True while values are set in code, so the SelectedIndexChanged handlers store nothing.
+		/// </summary>
+		private bool _Initializing;
+
+		/// <summary>
+		/// Advanced setting form (DSC setting 1, 2) constructor.
+		/// </summary>
+		public FormAdvancedDSCSetup()
+		{
+			_Initializing = true;
+
+			InitializeComponent();
+
+			// Each combo lists the names of its enum; the handlers parse the selected name back.
+			// DSC setting 1
+			comboBoxAdvancedSetupAllShipsCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallDistressEnable)));
+			comboBoxAdvancedSetupAllShipsCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallDistressPower)));
+			comboBoxAdvancedSetupAllShipsCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallUrgencyEnable)));
+			comboBoxAdvancedSetupAllShipsCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallUrgencyPower)));
+			comboBoxAdvancedSetupAllShipsCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallSafetyEnable)));
+			comboBoxAdvancedSetupAllShipsCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallSafetyPower)));
+			comboBoxAdvancedSetupAllShipsCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallRoutineEnable)));
+			comboBoxAdvancedSetupAllShipsCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.ALLShipsCallRoutinePower)));
+			comboBoxAdvancedSetupIndividualCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallDistressEnable)));
+			comboBoxAdvancedSetupIndividualCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallDistressPower)));
+			comboBoxAdvancedSetupIndividualCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallUrgencyEnable)));
+			comboBoxAdvancedSetupIndividualCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallUrgencyPower)));
+			comboBoxAdvancedSetupIndividualCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallSafetyEnable)));
+			comboBoxAdvancedSetupIndividualCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallSafetyPower)));
+			comboBoxAdvancedSetupIndividualCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallRoutineEnable)));
+			comboBoxAdvancedSetupIndividualCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualCallRoutinePower)));
+			comboBoxAdvancedSetupGroupCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallDistressEnable)));
+			comboBoxAdvancedSetupGroupCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallDistressPower)));
+			comboBoxAdvancedSetupGroupCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallUrgencyEnable)));
+			comboBoxAdvancedSetupGroupCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallUrgencyPower)));
+			comboBoxAdvancedSetupGroupCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallSafetyEnable)));
+			comboBoxAdvancedSetupGroupCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallSafetyPower)));
+			comboBoxAdvancedSetupGroupCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallRoutineEnable)));
+			comboBoxAdvancedSetupGroupCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.GroupCallRoutinePower)));
+			comboBoxAdvancedSetupPositionRequestCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallDistressEnable)));
+			comboBoxAdvancedSetupPositionRequestCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallDistressPower)));
+			comboBoxAdvancedSetupPositionRequestCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallUrgencyEnable)));
+			comboBoxAdvancedSetupPositionRequestCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallUrgencyPower)));
+			comboBoxAdvancedSetupPositionRequestCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallSafetyEnable)));
+			comboBoxAdvancedSetupPositionRequestCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallSafetyPower)));
+			comboBoxAdvancedSetupPositionRequestCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallRoutineEnable)));
+			comboBoxAdvancedSetupPositionRequestCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionRequestCallRoutinePower)));
+			comboBoxAdvancedSetupPositionReportCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallDistressEnable)));
+			comboBoxAdvancedSetupPositionReportCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallDistressPower)));
+			comboBoxAdvancedSetupPositionReportCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallUrgencyEnable)));
+			comboBoxAdvancedSetupPositionReportCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallUrgencyPower)));
+			comboBoxAdvancedSetupPositionReportCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallSafetyEnable)));
+			comboBoxAdvancedSetupPositionReportCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallSafetyPower)));
+			comboBoxAdvancedSetupPositionReportCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallRoutineEnable)));
+			comboBoxAdvancedSetupPositionReportCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReportCallRoutinePower)));
+			comboBoxAdvancedSetupTestCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallDistressEnable)));
+			comboBoxAdvancedSetupTestCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallDistressPower)));
+			comboBoxAdvancedSetupTestCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallUrgencyEnable)));
+			comboBoxAdvancedSetupTestCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallUrgencyPower)));
+			comboBoxAdvancedSetupTestCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallSafetyEnable)));
+			comboBoxAdvancedSetupTestCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallSafetyPower)));
+			comboBoxAdvancedSetupTestCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallRoutineEnable)));
+			comboBoxAdvancedSetupTestCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCEUtility.TestCallRoutinePower)));
+
+			// DSC setting 2
+			comboBoxAdvancedSetupIndividualReplyMenu.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualReplyMenu)));
+			comboBoxAdvancedSetupIndividualACKMenu.Items.AddRange(Enum.GetNames(typeof(YCEUtility.IndividualACKMenu)));
+			comboBoxAdvancedSetupPOSRequestMenu.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PositionReplyMenu)));
+
+			_Initializing = false;
+		}
+
+		/// <summary>
+		/// Shows the stored values.
+		/// </summary>
+		public override void Refresh()
+		{
+			_Initializing = true;
+
+			DataManager dataManager = YCEUtility.GetDataManager();
+
+			// DSC setting 1
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallDistressEnable, typeof(YCEUtility.ALLShipsCallDistressEnable), DataManager.DataManagerID.ALLShipCallDistressEnable);
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallDistressPower, typeof(YCEUtility.ALLShipsCallDistressPower), DataManager.DataManagerID.ALLShipCallDistressPower);
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallUrgencyEnable, typeof(YCEUtility.ALLShipsCallUrgencyEnable), DataManager.DataManagerID.ALLShipCallUrgencyEnable);
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallUrgencyPower, typeof(YCEUtility.ALLShipsCallUrgencyPower), DataManager.DataManagerID.ALLShipCallUrgencyPower);
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallSafetyEnable, typeof(YCEUtility.ALLShipsCallSafetyEnable), DataManager.DataManagerID.ALLShipCallSafetyEnable);
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallSafetyPower, typeof(YCEUtility.ALLShipsCallSafetyPower), DataManager.DataManagerID.ALLShipCallSafetyPower);
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallRoutineEnable, typeof(YCEUtility.ALLShipsCallRoutineEnable), DataManager.DataManagerID.ALLShipCallRoutineEnable);
+			selectStoredItem(comboBoxAdvancedSetupAllShipsCallRoutinePower, typeof(YCEUtility.ALLShipsCallRoutinePower), DataManager.DataManagerID.ALLShipCallRoutinePower);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallDistressEnable, typeof(YCEUtility.IndividualCallDistressEnable), DataManager.DataManagerID.IndividualCallDistressEnable);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallDistressPower, typeof(YCEUtility.IndividualCallDistressPower), DataManager.DataManagerID.IndividualCallDistressPower);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallUrgencyEnable, typeof(YCEUtility.IndividualCallUrgencyEnable), DataManager.DataManagerID.IndividualCallUrgencyEnable);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallUrgencyPower, typeof(YCEUtility.IndividualCallUrgencyPower), DataManager.DataManagerID.IndividualCallUrgencyPower);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallSafetyEnable, typeof(YCEUtility.IndividualCallSafetyEnable), DataManager.DataManagerID.IndividualCallSafetyEnable);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallSafetyPower, typeof(YCEUtility.IndividualCallSafetyPower), DataManager.DataManagerID.IndividualCallSafetyPower);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallRoutineEnable, typeof(YCEUtility.IndividualCallRoutineEnable), DataManager.DataManagerID.IndividualCallRoutineEnable);
+			selectStoredItem(comboBoxAdvancedSetupIndividualCallRoutinePower, typeof(YCEUtility.IndividualCallRoutinePower), DataManager.DataManagerID.IndividualCallRoutinePower);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallDistressEnable, typeof(YCEUtility.GroupCallDistressEnable), DataManager.DataManagerID.GroupCallDistressEnable);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallDistressPower, typeof(YCEUtility.GroupCallDistressPower), DataManager.DataManagerID.GroupCallDistressPower);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallUrgencyEnable, typeof(YCEUtility.GroupCallUrgencyEnable), DataManager.DataManagerID.GroupCallUrgencyEnable);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallUrgencyPower, typeof(YCEUtility.GroupCallUrgencyPower), DataManager.DataManagerID.GroupCallUrgencyPower);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallSafetyEnable, typeof(YCEUtility.GroupCallSafetyEnable), DataManager.DataManagerID.GroupCallSafetyEnable);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallSafetyPower, typeof(YCEUtility.GroupCallSafetyPower), DataManager.DataManagerID.GroupCallSafetyPower);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallRoutineEnable, typeof(YCEUtility.GroupCallRoutineEnable), DataManager.DataManagerID.GroupCallRoutineEnable);
+			selectStoredItem(comboBoxAdvancedSetupGroupCallRoutinePower, typeof(YCEUtility.GroupCallRoutinePower), DataManager.DataManagerID.GroupCallRoutinePower);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallDistressEnable, typeof(YCEUtility.PositionRequestCallDistressEnable), DataManager.DataManagerID.PositionRequestCallDistressEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallDistressPower, typeof(YCEUtility.PositionRequestCallDistressPower), DataManager.DataManagerID.PositionRequestCallDistressPower);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallUrgencyEnable, typeof(YCEUtility.PositionRequestCallUrgencyEnable), DataManager.DataManagerID.PositionRequestCallUrgencyEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallUrgencyPower, typeof(YCEUtility.PositionRequestCallUrgencyPower), DataManager.DataManagerID.PositionRequestCallUrgencyPower);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallSafetyEnable, typeof(YCEUtility.PositionRequestCallSafetyEnable), DataManager.DataManagerID.PositionRequestCallSafetyEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallSafetyPower, typeof(YCEUtility.PositionRequestCallSafetyPower), DataManager.DataManagerID.PositionRequestCallSafetyPower);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallRoutineEnable, typeof(YCEUtility.PositionRequestCallRoutineEnable), DataManager.DataManagerID.PositionRequestCallRoutineEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionRequestCallRoutinePower, typeof(YCEUtility.PositionRequestCallRoutinePower), DataManager.DataManagerID.PositionRequestCallRoutinePower);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallDistressEnable, typeof(YCEUtility.PositionReportCallDistressEnable), DataManager.DataManagerID.PositionReportCallDistressEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallDistressPower, typeof(YCEUtility.PositionReportCallDistressPower), DataManager.DataManagerID.PositionReportCallDistressPower);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallUrgencyEnable, typeof(YCEUtility.PositionReportCallUrgencyEnable), DataManager.DataManagerID.PositionReportCallUrgencyEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallUrgencyPower, typeof(YCEUtility.PositionReportCallUrgencyPower), DataManager.DataManagerID.PositionReportCallUrgencyPower);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallSafetyEnable, typeof(YCEUtility.PositionReportCallSafetyEnable), DataManager.DataManagerID.PositionReportCallSafetyEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallSafetyPower, typeof(YCEUtility.PositionReportCallSafetyPower), DataManager.DataManagerID.PositionReportCallSafetyPower);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallRoutineEnable, typeof(YCEUtility.PositionReportCallRoutineEnable), DataManager.DataManagerID.PositionReportCallRoutineEnable);
+			selectStoredItem(comboBoxAdvancedSetupPositionReportCallRoutinePower, typeof(YCEUtility.PositionReportCallRoutinePower), DataManager.DataManagerID.PositionReportCallRoutinePower);
+			selectStoredItem(comboBoxAdvancedSetupTestCallDistressEnable, typeof(YCEUtility.TestCallDistressEnable), DataManager.DataManagerID.TestCallDistressEnable);
+			selectStoredItem(comboBoxAdvancedSetupTestCallDistressPower, typeof(YCEUtility.TestCallDistressPower), DataManager.DataManagerID.TestCallDistressPower);
+			selectStoredItem(comboBoxAdvancedSetupTestCallUrgencyEnable, typeof(YCEUtility.TestCallUrgencyEnable), DataManager.DataManagerID.TestCallUrgencyEnable);
+			selectStoredItem(comboBoxAdvancedSetupTestCallUrgencyPower, typeof(YCEUtility.TestCallUrgencyPower), DataManager.DataManagerID.TestCallUrgencyPower);
+			selectStoredItem(comboBoxAdvancedSetupTestCallSafetyEnable, typeof(YCEUtility.TestCallSafetyEnable), DataManager.DataManagerID.TestCallSafetyEnable);
+			selectStoredItem(comboBoxAdvancedSetupTestCallSafetyPower, typeof(YCEUtility.TestCallSafetyPower), DataManager.DataManagerID.TestCallSafetyPower);
+			selectStoredItem(comboBoxAdvancedSetupTestCallRoutineEnable, typeof(YCEUtility.TestCallRoutineEnable), DataManager.DataManagerID.TestCallRoutineEnable);
+			selectStoredItem(comboBoxAdvancedSetupTestCallRoutinePower, typeof(YCEUtility.TestCallRoutinePower), DataManager.DataManagerID.TestCallRoutinePower);
+
+			// DSC setting 2
+			selectStoredItem(comboBoxAdvancedSetupIndividualReplyMenu, typeof(YCEUtility.IndividualReplyMenu), DataManager.DataManagerID.IndividualReplyMenu);
+			selectStoredItem(comboBoxAdvancedSetupIndividualACKMenu, typeof(YCEUtility.IndividualACKMenu), DataManager.DataManagerID.IndividualACKMenu);
+			selectStoredItem(comboBoxAdvancedSetupPOSRequestMenu, typeof(YCEUtility.PositionReplyMenu), DataManager.DataManagerID.PositionReplyMenu);
+			userMMSITextBoxAdvancedSetupDSCSetup2MMSI.Text = (string)dataManager.GetData(DataManager.DataManagerID.UserMMSI);
+
+			_Initializing = false;
+
+			base.Refresh();
+		}
+
+		/// <summary>
+		/// Selects the name of the enum member whose value is stored under id (false and true
+		/// are 0 and 1), as FormAdvancedSetup.Refresh does.
+		/// </summary>
+		private void selectStoredItem(ComboBox comboBox, Type enumType, DataManager.DataManagerID id)
+		{
+			int value = Convert.ToInt32(YCEUtility.GetDataManager().GetData(id));
+			comboBox.SelectedItem = Enum.GetName(enumType, value);
+		}
+
+		/// <summary>
+		/// Checks the input data.
+		/// </summary>
+		/// <param name="errMessage">message when the check fails</param>
+		/// <returns>true when there is no error</returns>
+		public bool CheckData(out string errMessage)
+		{
+			// No field on this page is checked.
+			errMessage = null;
+
+			return true;
+		}
+
+		/// <summary>
+		/// Activates this form.
+		/// </summary>
+		public void ActivateForm()
+		{
+			this.Focus();
+		}
+
 		#region Event methods (for Advanced setting form <DSC setting 1> UI parts)
 
 		/// <summary>
@@ -862,6 +1037,90 @@ namespace BRIRATIX
 
 			// Set value to DataManager instance.
 			dataManager.SetData(DataManager.DataManagerID.IndividualACKMenu, value);
+		}
+
+		/// <summary>
+		/// Clears the individual directory.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory_Click(object sender, EventArgs e)
+		{
+			clearIndividualDirectory();
+
+			this.Refresh();
+		}
+
+		/// <summary>
+		/// Clears the group directory.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearGroupDirectory_Click(object sender, EventArgs e)
+		{
+			clearGroupDirectory();
+
+			this.Refresh();
+		}
+
+		/// <summary>
+		/// Clears the user MMSI.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearMMSI_Click(object sender, EventArgs e)
+		{
+			clearUserMMSI();
+
+			this.Refresh();
+		}
+
+		/// <summary>
+		/// Clears the individual and group directories and the user MMSI.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearALLClear_Click(object sender, EventArgs e)
+		{
+			clearIndividualDirectory();
+			clearGroupDirectory();
+			clearUserMMSI();
+
+			this.Refresh();
+		}
+
+		/// <summary>
+		/// Deletes every entry of the individual directory.
+		/// </summary>
+		private void clearIndividualDirectory()
+		{
+			DataManager dataManager = YCEUtility.GetDataManager();
+
+			List<int> delIndexList = new List<int>();
+			foreach (IndividualData data in (List<IndividualData>)dataManager.GetData(DataManager.DataManagerID.IndividualDirectory))
+			{
+				delIndexList.Add(data.Index);
+			}
+
+			dataManager.DeleteIndividualData(delIndexList);
+		}
+
+		/// <summary>
+		/// Deletes every entry of the group directory.
+		/// </summary>
+		private void clearGroupDirectory()
+		{
+			DataManager dataManager = YCEUtility.GetDataManager();
+
+			List<int> delIndexList = new List<int>();
+			foreach (GroupData data in (List<GroupData>)dataManager.GetData(DataManager.DataManagerID.GroupDirectory))
+			{
+				delIndexList.Add(data.Index);
+			}
+
+			dataManager.DeleteGroupData(delIndexList);
+		}
+
+		/// <summary>
+		/// Blanks the user MMSI, as the Delete*Data methods blank a directory MMSI.
+		/// </summary>
+		private void clearUserMMSI()
+		{
+			DataManager dataManager = YCEUtility.GetDataManager();
+
+			dataManager.SetData(DataManager.DataManagerID.UserMMSI, "FFFFFFFFFF");
 		}
 
 		#endregion // Event methods (for Advanced setting form <DSC setting 2> UI parts)
