@@ -1114,13 +1114,13 @@ namespace BRIRATIX
 		}
 
 		/// <summary>
-		/// Blanks the user MMSI, as the Delete*Data methods blank a directory MMSI.
+		/// Empties the user MMSI.
 		/// </summary>
 		private void clearUserMMSI()
 		{
 			DataManager dataManager = YCEUtility.GetDataManager();
 
-			dataManager.SetData(DataManager.DataManagerID.UserMMSI, "FFFFFFFFFF");
+			dataManager.SetData(DataManager.DataManagerID.UserMMSI, string.Empty);
 		}
 
 		#endregion // Event methods (for Advanced setting form <DSC setting 2> UI parts)
