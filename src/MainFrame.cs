@@ -99,6 +99,7 @@ namespace BRIRATIX
             // pages of the tree, one line each
             AddPage("Advanced Setup", new FormAdvancedSetup());
             AddPage("NMEA2000 Setup", new FormNMEA2000Setup());
+            AddPage("Advanced DSC Setup", new FormAdvancedDSCSetup());
 
             // the WX channel group page has its node only while the group is usable
             _WXCHGroupPage = new FormUsableChannelsWXCHGroup();
