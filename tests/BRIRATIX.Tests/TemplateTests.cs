@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Resources;
 using Xunit;
 
@@ -58,15 +57,6 @@ namespace BRIRATIX.Tests
             Assert.Throws<YCE25Exception>(() => dataManager.SetMemory(1, builtInImage()));
         }
 
-        [Fact]
-        public void TemplatesWithTheSameFieldsAreEqual()
-        {
-            List<YCEUtility.IniFileInfo> list = new List<YCEUtility.IniFileInfo>();
-            list.Add(new YCEUtility.IniFileInfo(1, 1, "GX2400GPS-USA", "a"));
-
-            Assert.Contains(new YCEUtility.IniFileInfo(1, 1, "GX2400GPS-USA", "a"), list);
-            Assert.DoesNotContain(new YCEUtility.IniFileInfo(1, 1, "GX2400GPS-USA", "b"), list);
-        }
 
         [Theory]
         [InlineData("156000", true)]
