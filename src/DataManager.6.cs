@@ -819,15 +819,7 @@ namespace BRIRATIX
         /// <param name="createBlank">makes a blank entry</param>
         private void sortDirectory<T>(int count, Func<int, T> getData, Action<T, int> setData, Func<T> createBlank) where T : class
         {
-            List<T> entries = new List<T>();
-            for (int i = 0; i < count; i++)
-            {
-                T data = getData(i);
-                if (data != null)
-                {
-                    entries.Add(data);
-                }
-            }
+            List<T> entries = getList(count, getData);
 
             for (int i = 0; i < count; i++)
             {

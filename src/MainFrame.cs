@@ -12,11 +12,6 @@ namespace BRIRATIX
     public class MainFrame : Form
     {
         /// <summary>
-        /// startup mode
-        /// </summary>
-        private YCEUtility.StartupMode _StartupMode;
-
-        /// <summary>
         /// status bar text
         /// </summary>
         private ToolStripStatusLabel _StatusLabel;
@@ -54,11 +49,9 @@ namespace BRIRATIX
         /// <summary>
         /// main window constructor
         /// </summary>
-        /// <param name="startupMode">startup mode</param>
+        /// <param name="startupMode">startup mode (the window is the same in every mode)</param>
         internal MainFrame(YCEUtility.StartupMode startupMode)
         {
-            _StartupMode = startupMode;
-
             StatusStrip statusStrip = new StatusStrip();
             _StatusLabel = new ToolStripStatusLabel();
             statusStrip.Items.Add(_StatusLabel);
