@@ -171,10 +171,16 @@ namespace BRIRATIX.Tests
             File.Delete(Path.Combine(dir, "global.ini"));
             using (Process program = Start(dir, YCEUtility.CaptionStart, out window))
             {
-                // the message box's OK
-                Run("xdotool", "windowfocus --sync " + window.Split('\n')[0]);
-                Run("xdotool", "key Return");
-                Assert.True(program.WaitForExit(30000));
+                // the message box's OK, again until the box has taken it
+                for (int i = 0; i < 60 && !program.WaitForExit(500); i++)
+                {
+                    foreach (string id in window.Split('\n'))
+                    {
+                        Run("xdotool", "windowfocus " + id);
+                        Run("xdotool", "key Return");
+                    }
+                }
+                Assert.True(program.WaitForExit(1000));
                 Assert.Equal(255, program.ExitCode);
             }
             Directory.Delete(dir, true);
@@ -198,7 +204,7 @@ namespace BRIRATIX.Tests
             for (int i = 0; i < 120 && window == "" && !program.HasExited; i++)
             {
                 Thread.Sleep(500);
-                window = Run("xdotool", "search --name \"^" + title + "$\"");
+                window = Run("xdotool", "search --onlyvisible --name \"^" + title + "$\"");
             }
             Assert.NotEqual("", window);
             return program;
