@@ -171,17 +171,29 @@ namespace BRIRATIX.Tests
             File.Delete(Path.Combine(dir, "global.ini"));
             using (Process program = Start(dir, YCEUtility.CaptionStart, out window))
             {
-                // the message box's OK, again until the box has taken it
-                for (int i = 0; i < 60 && !program.WaitForExit(500); i++)
+                try
                 {
-                    foreach (string id in window.Split('\n'))
+                    // the message box's OK, again until the box has taken it
+                    Stopwatch watch = Stopwatch.StartNew();
+                    while (watch.ElapsedMilliseconds < 30000 && !program.WaitForExit(500))
                     {
-                        Run("xdotool", "windowfocus " + id);
-                        Run("xdotool", "key Return");
+                        foreach (string id in window.Split('\n'))
+                        {
+                            // sent to the box itself, whichever window has the focus
+                            Run("xdotool", "key --window " + id + " Return");
+                        }
+                    }
+                    Assert.True(program.WaitForExit(1000));
+                    Assert.Equal(255, program.ExitCode);
+                }
+                finally
+                {
+                    // a program left running would keep the test run's output open
+                    if (!program.HasExited)
+                    {
+                        program.Kill();
                     }
                 }
-                Assert.True(program.WaitForExit(1000));
-                Assert.Equal(255, program.ExitCode);
             }
             Directory.Delete(dir, true);
         }
@@ -206,6 +218,10 @@ namespace BRIRATIX.Tests
                 Thread.Sleep(500);
                 window = Run("xdotool", "search --onlyvisible --name \"^" + title + "$\"");
             }
+            if (window == "" && !program.HasExited)
+            {
+                program.Kill();
+            }
             Assert.NotEqual("", window);
             return program;
         }
@@ -214,9 +230,11 @@ namespace BRIRATIX.Tests
         {
             using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true }))
             {
-                string output = process.StandardOutput.ReadToEnd().Trim();
-                process.WaitForExit();
-                return output;
+                if (!process.WaitForExit(10000))
+                {
+                    process.Kill();
+                }
+                return process.StandardOutput.ReadToEnd().Trim();
             }
         }
 
