@@ -38,7 +38,7 @@ namespace BRIRATIX {
             string str = string.Empty;
 
             foreach (char c in this.Text) {
-                if (YCEUtility.CheckInputChar(c)) {
+                if (YCEUtility.CheckInputChar(c) && !char.IsControl(c)) {
                     str += c.ToString();
                 }
             }

@@ -804,7 +804,7 @@ namespace BRIRATIX
                     int index1 = k.IndexOf("CHG") + 3;
                     int CHGNumber = Convert.ToInt32(k[index1].ToString());
                     int index2 = k.LastIndexOf("CH") + 2;
-                    int CHNumber = Convert.ToInt32(k[index2].ToString());
+                    int CHNumber = Convert.ToInt32(k.Substring(index2));
                     int LastPresetCHNumber = -1;
                     switch (CHGNumber)  // 最後優先CHが存在するかを判別する
                     {

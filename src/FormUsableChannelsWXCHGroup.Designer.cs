@@ -260,7 +260,7 @@ namespace BRIRATIX {
             for (int i = 0; i < strText.Length; i++) {
                 char c = strText[i];
 
-                if (YCEUtility.CheckInputChar(c)) {
+                if (YCEUtility.CheckInputChar(c) && !char.IsControl(c)) {
                     str += c.ToString();
                 }
             }

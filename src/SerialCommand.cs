@@ -32,11 +32,19 @@ namespace BRIRATIX.Command
         private SerialPort _Port;
 
         /// <summary>
-        /// Opens the port named in the registry value COMPort.
+        /// Opens the radio's port: found as the start finds it, which saves it in the registry
+        /// value COMPort. Without WMI (Mono) the saved value is used.
         /// </summary>
         /// <returns>false when there is no such port or it can't be opened</returns>
         internal bool Open()
         {
+            try
+            {
+                YCE25Main.FindSerialRadio();
+            }
+            catch (NotImplementedException)
+            {
+            }
             string portName = (string)YCEUtility.GetRegistoryData(YCEUtility.RegistoryDataType.COMPort);
             if (string.IsNullOrEmpty(portName))
             {

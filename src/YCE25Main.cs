@@ -417,26 +417,7 @@ namespace BRIRATIX
         /// <returns>INIファイル名</returns>
         private static string getStartIniFile()
         {
-            List<SerialRadioData> list = new List<SerialRadioData>();
-
-            ManagementClass sp = new ManagementClass("Win32_SerialPort");
-            foreach (ManagementBaseObject serialPort in sp.GetInstances())
-            {
-
-                // 値取得
-                string deviceID = (string)serialPort.GetPropertyValue("DeviceID");
-                string caption = (string)serialPort.GetPropertyValue("Caption");
-
-                // Only serial devices whose caption starts with the model prefix are treated as
-                // radios.
-                if (caption.StartsWith(YCEUtility.ModelHed))
-                {
-                    SerialRadioData data = new SerialRadioData();
-                    data.ComPort = deviceID;
-                    data.Caption = caption;
-                    list.Add(data);
-                }
-            }
+            SerialRadioData inputData = FindSerialRadio();
 
             int modelCode;
             string modelStr;
@@ -453,23 +434,9 @@ namespace BRIRATIX
 
             string destination = (string)YCEUtility.GetRegistoryData(YCEUtility.RegistoryDataType.Region);
 
-            string comPort = string.Empty;
             string model="";
-            if (list.Count > 0)
+            if (inputData != null)
             {
-                string comPortParam = (string)YCEUtility.GetRegistoryData(YCEUtility.RegistoryDataType.COMPort);
-                // Prefers the port saved from the last run; if no listed port matches it, the
-                // first matching serial device is used.
-                SerialRadioData inputData = list[0];
-                foreach (SerialRadioData data in list)
-                {
-                    if (data.ComPort == comPortParam)
-                    {
-                        inputData = data;
-                        break;
-                    }
-                }
-
                 // Collects the first run of digits in the caption and stops at the first non-digit
                 // after it. For example, a caption with the model prefix followed by "2400 (COM3)"
                 // yields "2400"; later digits such as the port number are ignored.
@@ -502,11 +469,7 @@ namespace BRIRATIX
                 {
                     modelCode = (int)Enum.Parse(typeof(YCEUtility.ModelTypesCOM), model);
                 }
-                comPort = inputData.ComPort;
             }
-            // Saves the chosen port, or an empty string when no matching device was found, so the
-            // next run's preference follows this run.
-            YCEUtility.SetRegistoryData(YCEUtility.RegistoryDataType.COMPort, comPort);
 
             if (string.IsNullOrEmpty(destination))
             {
@@ -523,6 +486,56 @@ namespace BRIRATIX
                 initialIniFile = getIniFile(modelCode, destination);
             }
             return initialIniFile;
+        }
+
+        /// <summary>
+        /// Finds the radio among the serial devices (WMI) whose caption starts with the model
+        /// prefix, and saves its port in the registry value COMPort.
+        /// </summary>
+        /// <returns>the radio's device, or null when none is connected</returns>
+        internal static SerialRadioData FindSerialRadio()
+        {
+            List<SerialRadioData> list = new List<SerialRadioData>();
+
+            ManagementClass sp = new ManagementClass("Win32_SerialPort");
+            foreach (ManagementBaseObject serialPort in sp.GetInstances())
+            {
+
+                // 値取得
+                string deviceID = (string)serialPort.GetPropertyValue("DeviceID");
+                string caption = (string)serialPort.GetPropertyValue("Caption");
+
+                // Only serial devices whose caption starts with the model prefix are treated as
+                // radios.
+                if (caption.StartsWith(YCEUtility.ModelHed))
+                {
+                    SerialRadioData data = new SerialRadioData();
+                    data.ComPort = deviceID;
+                    data.Caption = caption;
+                    list.Add(data);
+                }
+            }
+
+            SerialRadioData inputData = null;
+            if (list.Count > 0)
+            {
+                string comPortParam = (string)YCEUtility.GetRegistoryData(YCEUtility.RegistoryDataType.COMPort);
+                // Prefers the port saved from the last run; if no listed port matches it, the
+                // first matching serial device is used.
+                inputData = list[0];
+                foreach (SerialRadioData data in list)
+                {
+                    if (data.ComPort == comPortParam)
+                    {
+                        inputData = data;
+                        break;
+                    }
+                }
+            }
+            // Saves the chosen port, or an empty string when no matching device was found, so the
+            // next run's preference follows this run.
+            YCEUtility.SetRegistoryData(YCEUtility.RegistoryDataType.COMPort, inputData == null ? string.Empty : inputData.ComPort);
+            return inputData;
         }
 
         /// <summary>
@@ -696,7 +709,7 @@ namespace BRIRATIX
         /// <summary>
         /// Pairs a serial port's device ID with its caption during port discovery.
         /// </summary>
-        class SerialRadioData
+        internal class SerialRadioData
         {
             internal string ComPort { get; set; }
             internal string Caption { get; set; }

@@ -1054,13 +1054,14 @@ namespace BRIRATIX
         }
 
         /// <summary>
-        /// whether a name may take the character: the printable ASCII characters
+        /// whether a name may take the typed character: the printable ASCII characters, and
+        /// backspace to edit
         /// </summary>
         /// <param name="c">character</param>
         /// <returns>true when it may</returns>
         internal static bool CheckInputChar(char c)
         {
-            return (c >= ' ') && (c <= '~');
+            return (c == '\b') || ((c >= ' ') && (c <= '~'));
         }
 
         /// <summary>

@@ -229,12 +229,21 @@ namespace BRIRATIX.Tests
             dataManager.SetData(ID.CHG2PresetCH1, 12);
             dataManager.SetData(ID.CHG1PriorityCH, 10);
             dataManager.SetData(ID.CHG1SubCH, 20);
+            dataManager.SetData(ID.LastPresetCHGroup2, 1);
+            dataManager.SetData(ID.CHG2PresetCH10, 70);
+            dataManager.SetData(ID.LastPresetCHGroup3, 10);
+            dataManager.SetData(ID.CHG3PresetCH10, 44);
 
             dataManager.DeletePresetChannel(10, 1);
             dataManager.DeletePrioritySubChannel(10, 1);
+            dataManager.DeletePresetChannel(70, 2);
+            dataManager.DeletePresetChannel(44, 3);
 
             Assert.Equal(new[] { 255, 11, 130, 255, 255, 12, 255, 19 },
                 new[] { ID.CHG1PresetCH1, ID.CHG1PresetCH2, ID.CHG1PresetCH3, ID.CHG1PresetCH4, ID.LastPresetCHGroup1, ID.CHG2PresetCH1, ID.CHG1PriorityCH, ID.CHG1SubCH }.Select(id => (int)dataManager.GetData(id)));
+            // Preset 10 is read as 10, not 1.
+            Assert.Equal(new[] { 255, 1, 255, 255 },
+                new[] { ID.CHG2PresetCH10, ID.LastPresetCHGroup2, ID.CHG3PresetCH10, ID.LastPresetCHGroup3 }.Select(id => (int)dataManager.GetData(id)));
         }
 
         [Fact]

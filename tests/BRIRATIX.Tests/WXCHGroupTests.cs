@@ -32,7 +32,7 @@ namespace BRIRATIX.Tests
                 grid.BeginEdit(true);
                 Control editor = grid.EditingControl;
                 editor.Text = "";
-                Window.Type(editor, "WX\u00e92");
+                Window.Type(editor, "WX\u00e92Q\b");
                 grid.EndEdit();
 
                 WeatherChannelData stored = dataManager.GetWeatherChannelData(index, true);
