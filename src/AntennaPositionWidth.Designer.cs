@@ -49,7 +49,8 @@ namespace BRIRATIX {
         /// <param name="e">e</param>
         private void AntennaPositionWidth_Leave(Object sender, EventArgs e) {
             String value = this.Text;
-            if (!String.IsNullOrEmpty(value) && Convert.ToInt32(value) > 63) {
+            Int32 number;
+            if (!String.IsNullOrEmpty(value) && (!Int32.TryParse(value, out number) || number > 63)) {
                 this.Text = "";
                 this.Focus();
                 System.Windows.Forms.MessageBox.Show(YCE25Resources.Dialog00_24,

@@ -1413,7 +1413,7 @@ namespace BRIRATIX
 			} catch {
 				return false;
 			}
-			return true;
+			return false;
 		}
 
 		private bool checkUsableATISCHGroup(DataManager.DataManagerID id)
@@ -1492,7 +1492,7 @@ namespace BRIRATIX
 			} catch {
 				return false;
 			}
-			return true;
+			return false;
 		}
 
 		private bool checkUsableCHGroup(DataManager.DataManagerID id)

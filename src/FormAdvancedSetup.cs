@@ -556,6 +556,9 @@ namespace BRIRATIX
             // DataManager取得
             DataManager dataManager = GALVORIOUtility.GetDataManager();
 
+            // EXP channel group name (the page has no box of that name, so the sender's text)
+            dataManager.SetData(DataManager.DataManagerID.EXPCHGroupName, ((TextBox)sender).Text);
+
             // メイン画面取得
             MainFrame mainFrame = this.ParentForm as MainFrame;
             // The tree is only redrawn when the form is hosted in a MainFrame.

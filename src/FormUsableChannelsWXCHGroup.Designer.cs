@@ -203,7 +203,8 @@ namespace BRIRATIX {
                 return;
             }
 
-            if (this.dataGridViewUsableChannelsWXCHGroup.CurrentCellAddress.X == this.ColumnUsableChannelsWXCHGroupEnable.Index &&
+            if ((this.dataGridViewUsableChannelsWXCHGroup.CurrentCellAddress.X == this.ColumnUsableChannelsWXCHGroupEnable.Index ||
+                 this.dataGridViewUsableChannelsWXCHGroup.CurrentCellAddress.X == this.columnUsableChannelsWXCHGroupScanMemory.Index) &&
                 this.dataGridViewUsableChannelsWXCHGroup.IsCurrentCellDirty) {
                 this.dataGridViewUsableChannelsWXCHGroup.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }

@@ -138,7 +138,7 @@ namespace BRIRATIX {
             }
             String strText = Text;
 
-            if (!String.IsNullOrEmpty(strText) && YCEUtility.CheckEXP25Band(strText)) {
+            if (this.checkFrequency(strText)) {
                 Text = strText;
             } else {
                 if (String.IsNullOrEmpty(this.Tag as String)) {

@@ -229,9 +229,9 @@ namespace BRIRATIX
 				}
 			}
 
-            // -1 means Telec1 is not present. Any other value must be a key of DSCLogDataTelec1,
-            // or the indexer throws.
-            if (this.Telec1 != -1 && YCEUtility.DSCLogDataTelec1[this.Telec1].Equals(YCEUtility.DSCLOGDATA_TELEC1_DISTRESSREPLY))
+            // -1 means Telec1 is not present. A value that is no key of DSCLogDataTelec1 is no
+            // distress reply.
+            if (this.Telec1 != -1 && YCEUtility.DSCLogDataTelec1.ContainsKey(this.Telec1) && YCEUtility.DSCLogDataTelec1[this.Telec1].Equals(YCEUtility.DSCLOGDATA_TELEC1_DISTRESSREPLY))
             {
                 if (eos.Equals(YCEUtility.DSCLOGDATA_EOS_BQ))
                 {

@@ -626,6 +626,7 @@ namespace BRIRATIX
                         }
                     }
                 }
+                infile.Dispose();
             }
 
             // Replaces the global lists wholesale. The YCE26 path later overwrites ModelList and
@@ -682,7 +683,7 @@ namespace BRIRATIX
                                 modellist.Add(currentModel);
                             }
 
-                            if (!destinationlist.Contains(Enum.GetName(typeof(YCEUtility.Region), region)))
+                            if (!destinationlist.Contains(destination))
                             {
                                 //機種名称　（新規追加）
                                 destinationlist.Add(destination);

@@ -324,6 +324,10 @@ namespace BRIRATIX.Tests
             Assert.Equal(YCEUtility.DSCLogDataNatureOf[101], alert.GetNatureOfString());
             Assert.Equal("15:30 UTC", alert.GetPositionTimeString());
             Assert.Equal(YCE25Resources.LogPositionErr, unset.GetPositionTimeString());
+            // A Telec1 code with no text is no distress reply.
+            string call = alert.GetCallString();
+            alert.Telec1 = 99;
+            Assert.Equal(call, alert.GetCallString());
         }
     }
 }

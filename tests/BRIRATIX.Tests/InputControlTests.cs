@@ -84,6 +84,13 @@ namespace BRIRATIX.Tests
                 rgOther.Focus();
                 Assert.Equal(new[] { YCE25Resources.Menu05 + ": " + YCE25Resources.Dialog00_24,
                                      YCE25Resources.Menu06 + ": " + YCE25Resources.Dialog00_24 }, shown);
+
+                // With no band selected any six digits are taken.
+                rgBox.BandSelection = FrequencyTextBox.BandSelectionValue.NONE;
+                rgBox.Focus();
+                rgOther.Focus();
+                Assert.Equal(2, shown.Count);
+                Assert.Equal("123450", rgBox.Text);
             }
         }
 
@@ -121,6 +128,17 @@ namespace BRIRATIX.Tests
                 Assert.Equal(2, shown.Count);
                 Assert.Equal("511", length.Text);
                 Assert.Equal("63", width.Text);
+
+                // Pasted text passes no key filter: a non-number is refused like a value over the limit.
+                length.Focus();
+                length.Text = "5a";
+                other.Focus();
+                width.Focus();
+                width.Text = "x";
+                other.Focus();
+                Assert.Equal(new[] { warning, warning, warning, warning }, shown);
+                Assert.Equal("", length.Text);
+                Assert.Equal("", width.Text);
             }
         }
 

@@ -49,6 +49,20 @@ namespace BRIRATIX.Tests
         }
 
         [Fact]
+        public void UnregistrationCountsOverTheirMaximumFailTheCheck()
+        {
+            uint errCode;
+            foreach (DataManager.DataManagerID id in new[] { DataManager.DataManagerID.ATISCodeUnregistrationCount, DataManager.DataManagerID.UserMMSIUnregistrationCount })
+            {
+                DataManager dataManager = load(builtInImage());
+                dataManager.SetMemory(dataManager.GetMemoryPosition(id), new byte[] { 3 });
+
+                Assert.False(dataManager.CheckMemory(out errCode));
+                Assert.Equal(0x80000000u | (uint)dataManager.GetMemoryPosition(id), errCode);
+            }
+        }
+
+        [Fact]
         public void ImageLongerThanTheMemoryIsRefused()
         {
             DataManager dataManager = new DataManager(YCEUtility.StartupMode.YCE26);
