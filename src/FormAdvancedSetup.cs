@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using GALVORIOUtility = BRIRATIX.YCEUtility;
-using GALVORIO25Resources = BRIRATIX.YCE25Resources;
 
 namespace BRIRATIX
 {
@@ -30,7 +28,7 @@ namespace BRIRATIX
             InitializeComponent();
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 使用可能なチャンネルグループ１
             checkBoxAdvancedSetupGroup1.Checked = Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.UsableCHGroup1));
@@ -65,32 +63,32 @@ namespace BRIRATIX
             // DisplayMember and ValueMember are set before DataSource so the binding picks them up
             // at once. Assigning DataSource raises SelectedIndexChanged, which the handler ignores
             // while _Initializing is true.
-            comboBoxAdvancedSetupTXPoDisplay.DataSource = new BindingSource(GALVORIOUtility.TxPoDisplay, null);
+            comboBoxAdvancedSetupTXPoDisplay.DataSource = new BindingSource(YCEUtility.TxPoDisplay, null);
 
             // TX TOT Timer
             comboBoxAdvancedSetupTXTOTTimer.DisplayMember = "Value";
             comboBoxAdvancedSetupTXTOTTimer.ValueMember = "Key";
             // SelectedValue becomes the Key of each entry. Refresh and the change handler cast it
             // straight to int, so the keys of TxTOTTimer must be ints.
-            comboBoxAdvancedSetupTXTOTTimer.DataSource = new BindingSource(GALVORIOUtility.TxTOTTimer, null);
+            comboBoxAdvancedSetupTXTOTTimer.DataSource = new BindingSource(YCEUtility.TxTOTTimer, null);
 
             // SCAN
-            comboBoxAdvancedSetupSCAN.Items.AddRange(Enum.GetNames(typeof(GALVORIOUtility.Scan)));
+            comboBoxAdvancedSetupSCAN.Items.AddRange(Enum.GetNames(typeof(YCEUtility.Scan)));
 
             // DualWatch
-            comboBoxAdvancedSetupDualWatch.Items.AddRange(Enum.GetNames(typeof(GALVORIOUtility.DualWatch)));
+            comboBoxAdvancedSetupDualWatch.Items.AddRange(Enum.GetNames(typeof(YCEUtility.DualWatch)));
 
             // BusyLockOut
-            comboBoxAdvancedSetupBusyLockOut.Items.AddRange(Enum.GetNames(typeof(GALVORIOUtility.BusyLockOut)));
+            comboBoxAdvancedSetupBusyLockOut.Items.AddRange(Enum.GetNames(typeof(YCEUtility.BusyLockOut)));
 
             // Scrambler
-            comboBoxAdvancedSetupScrambler.Items.AddRange(Enum.GetNames(typeof(GALVORIOUtility.Scrambler)));
+            comboBoxAdvancedSetupScrambler.Items.AddRange(Enum.GetNames(typeof(YCEUtility.Scrambler)));
 
             // FactoryResetDisplay
-            comboBoxAdvancedSetupFactoryResetDisplay.Items.AddRange(Enum.GetNames(typeof(GALVORIOUtility.FactoryResetDisplay)));
+            comboBoxAdvancedSetupFactoryResetDisplay.Items.AddRange(Enum.GetNames(typeof(YCEUtility.FactoryResetDisplay)));
 
             // WelcomDisplay
-            comboBoxAdvancedSetupWelcomDisplay.Items.AddRange(Enum.GetNames(typeof(GALVORIOUtility.WelcomDisplay)));
+            comboBoxAdvancedSetupWelcomDisplay.Items.AddRange(Enum.GetNames(typeof(YCEUtility.WelcomDisplay)));
 
             // データ初期化中
             _Initializing = false;
@@ -106,7 +104,7 @@ namespace BRIRATIX
             _Initializing = true;
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 使用可能なチャンネルグループ１
             checkBoxAdvancedSetupGroup1.Checked = Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.UsableCHGroup1));
@@ -146,7 +144,7 @@ namespace BRIRATIX
             // The stored bool becomes 0 or 1, then its digit string, then an enum value.
             // Enum.Parse accepts numeric strings, so true maps to the Scan member whose value is
             // 1.
-            GALVORIOUtility.Scan selectedScan = (GALVORIOUtility.Scan)Enum.Parse(typeof(GALVORIOUtility.Scan), Convert.ToInt32(scan).ToString());
+            YCEUtility.Scan selectedScan = (YCEUtility.Scan)Enum.Parse(typeof(YCEUtility.Scan), Convert.ToInt32(scan).ToString());
             // The items are the enum names, so the match is by name. A value with no defined
             // member would give a digit string that no item matches.
             comboBoxAdvancedSetupSCAN.SelectedItem = selectedScan.ToString();
@@ -155,7 +153,7 @@ namespace BRIRATIX
             Boolean dualWatch = (Boolean)dataManager.GetData(DataManager.DataManagerID.DualWatch);
             // Same bool-to-enum path as SCAN: false maps to the member with value 0 and true to
             // the one with value 1.
-            GALVORIOUtility.DualWatch selectedDualWatch = (GALVORIOUtility.DualWatch)Enum.Parse(typeof(GALVORIOUtility.DualWatch), Convert.ToInt32(dualWatch).ToString());
+            YCEUtility.DualWatch selectedDualWatch = (YCEUtility.DualWatch)Enum.Parse(typeof(YCEUtility.DualWatch), Convert.ToInt32(dualWatch).ToString());
             // The match is against the names added in the constructor.
             comboBoxAdvancedSetupDualWatch.SelectedItem = selectedDualWatch.ToString();
 
@@ -163,28 +161,28 @@ namespace BRIRATIX
             int busyLockOut = (int)dataManager.GetData(DataManager.DataManagerID.BusyLockOut);
             // BusyLockOut is stored as an int, not a bool, so any defined member value can be
             // shown here.
-            GALVORIOUtility.BusyLockOut selectedBusyLockOut = (GALVORIOUtility.BusyLockOut)Enum.Parse(typeof(GALVORIOUtility.BusyLockOut), busyLockOut.ToString());
+            YCEUtility.BusyLockOut selectedBusyLockOut = (YCEUtility.BusyLockOut)Enum.Parse(typeof(YCEUtility.BusyLockOut), busyLockOut.ToString());
             // The value is selected by its enum name, the same way the handler reads it back.
             comboBoxAdvancedSetupBusyLockOut.SelectedItem = selectedBusyLockOut.ToString();
 
             // Scrambler
             int scrambler = (int)dataManager.GetData(DataManager.DataManagerID.Scrambler);
             // Scrambler is stored as an int and parsed by its numeric string.
-            GALVORIOUtility.Scrambler selectedScrambler = (GALVORIOUtility.Scrambler)Enum.Parse(typeof(GALVORIOUtility.Scrambler), scrambler.ToString());
+            YCEUtility.Scrambler selectedScrambler = (YCEUtility.Scrambler)Enum.Parse(typeof(YCEUtility.Scrambler), scrambler.ToString());
             // The value is selected by its enum name.
             comboBoxAdvancedSetupScrambler.SelectedItem = selectedScrambler.ToString();
 
             // FactoryResetDisplay
             int factoryResetDisplay = (int)dataManager.GetData(DataManager.DataManagerID.FactoryResetDisplay);
             // FactoryResetDisplay is stored as an int and parsed by its numeric string.
-            GALVORIOUtility.FactoryResetDisplay selectedFactoryResetDisplay = (GALVORIOUtility.FactoryResetDisplay)Enum.Parse(typeof(GALVORIOUtility.FactoryResetDisplay), factoryResetDisplay.ToString());
+            YCEUtility.FactoryResetDisplay selectedFactoryResetDisplay = (YCEUtility.FactoryResetDisplay)Enum.Parse(typeof(YCEUtility.FactoryResetDisplay), factoryResetDisplay.ToString());
             // The value is selected by its enum name.
             comboBoxAdvancedSetupFactoryResetDisplay.SelectedItem = selectedFactoryResetDisplay.ToString();
 
             // WelcomDisplay
             int welcomDisplay = (int)dataManager.GetData(DataManager.DataManagerID.WelcomDisplay);
             // WelcomDisplay is stored as an int and parsed by its numeric string.
-            GALVORIOUtility.WelcomDisplay selectedWelcomDisplay = (GALVORIOUtility.WelcomDisplay)Enum.Parse(typeof(GALVORIOUtility.WelcomDisplay), welcomDisplay.ToString());
+            YCEUtility.WelcomDisplay selectedWelcomDisplay = (YCEUtility.WelcomDisplay)Enum.Parse(typeof(YCEUtility.WelcomDisplay), welcomDisplay.ToString());
             // The value is selected by its enum name.
             comboBoxAdvancedSetupWelcomDisplay.SelectedItem = selectedWelcomDisplay.ToString();
 
@@ -240,10 +238,10 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 初期チャンネルグループ名称
-            int usableCHGroup = (int)Enum.Parse(typeof(GALVORIOUtility.UsableCHGroup),
+            int usableCHGroup = (int)Enum.Parse(typeof(YCEUtility.UsableCHGroup),
                                     Convert.ToInt32(checkBoxAdvancedSetupGroup1.Checked).ToString());
 
             // 使用可能なチャンネルグループ１
@@ -267,16 +265,15 @@ namespace BRIRATIX
 
             // LastChannelGroup is used as an index into UICChannelGroup, so the stored value must
             // lie within that collection.
-            if (GALVORIOUtility.UICChannelGroup[lastChannelGroup].Equals(GALVORIOUtility.UIC_CHANNEL_GROUP_GROUP1))
+            if (YCEUtility.UICChannelGroup[lastChannelGroup].Equals(YCEUtility.UIC_CHANNEL_GROUP_GROUP1))
             {
                 // The last group is only moved when Group 1 is being turned off while it is the
                 // last-used group.
                 if (!checkBoxAdvancedSetupGroup1.Checked)
                 {
                     // 最後に設定したチャンネルグループ名称
-                    const int CHANNEL_GROUP_NAME = 1;
-                    // Turning off Group 1 as the last-used group sets LastChannelGroup to index 1.
-                    dataManager.SetData(DataManager.DataManagerID.LastChannelGroup, CHANNEL_GROUP_NAME);
+                    // Turning off Group 1 as the last-used group sets LastChannelGroup to Group2.
+                    dataManager.SetData(DataManager.DataManagerID.LastChannelGroup, (int)YCEUtility.LastChannelGroup.Group2);
                 }
             }
 
@@ -300,10 +297,10 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 初期チャンネルグループ名称
-            int usableCHGroup = (int)Enum.Parse(typeof(GALVORIOUtility.UsableCHGroup),
+            int usableCHGroup = (int)Enum.Parse(typeof(YCEUtility.UsableCHGroup),
                                     Convert.ToInt32(checkBoxAdvancedSetupGroup2.Checked).ToString());
 
             // 使用可能なチャンネルグループ２
@@ -324,16 +321,15 @@ namespace BRIRATIX
             int lastChannelGroup = (int)dataManager.GetData(DataManager.DataManagerID.LastChannelGroup);
 
             // LastChannelGroup must be a valid index into UICChannelGroup.
-            if (GALVORIOUtility.UICChannelGroup[lastChannelGroup].Equals(GALVORIOUtility.UIC_CHANNEL_GROUP_GROUP2))
+            if (YCEUtility.UICChannelGroup[lastChannelGroup].Equals(YCEUtility.UIC_CHANNEL_GROUP_GROUP2))
             {
                 // The last group only moves when Group 2 is being unchecked while it is the
                 // last-used group.
                 if (!checkBoxAdvancedSetupGroup2.Checked)
                 {
                     // 最後に設定したチャンネルグループ名称
-                    const int CHANNEL_GROUP_NAME = 2;
-                    // Turning off Group 2 as the last-used group sets LastChannelGroup to index 2.
-                    dataManager.SetData(DataManager.DataManagerID.LastChannelGroup, CHANNEL_GROUP_NAME);
+                    // Turning off Group 2 as the last-used group sets LastChannelGroup to Group3.
+                    dataManager.SetData(DataManager.DataManagerID.LastChannelGroup, (int)YCEUtility.LastChannelGroup.Group3);
                 }
             }
 
@@ -357,10 +353,10 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 初期チャンネルグループ名称
-            int usableCHGroup = (int)Enum.Parse(typeof(GALVORIOUtility.UsableCHGroup),
+            int usableCHGroup = (int)Enum.Parse(typeof(YCEUtility.UsableCHGroup),
                                     Convert.ToInt32(checkBoxAdvancedSetupGroup3.Checked).ToString());
 
             // 使用可能なチャンネルグループ３
@@ -381,16 +377,15 @@ namespace BRIRATIX
             int lastChannelGroup = (int)dataManager.GetData(DataManager.DataManagerID.LastChannelGroup);
 
             // LastChannelGroup must be a valid index into UICChannelGroup.
-            if (GALVORIOUtility.UICChannelGroup[lastChannelGroup].Equals(GALVORIOUtility.UIC_CHANNEL_GROUP_GROUP3))
+            if (YCEUtility.UICChannelGroup[lastChannelGroup].Equals(YCEUtility.UIC_CHANNEL_GROUP_GROUP3))
             {
                 // The last group only moves when Group 3 is being unchecked while it is the
                 // last-used group.
                 if (!checkBoxAdvancedSetupGroup3.Checked)
                 {
                     // 最後に設定したチャンネルグループ名称
-                    const int CHANNEL_GROUP_NAME = 0;
-                    // Turning off Group 3 as the last-used group sets LastChannelGroup to index 0.
-                    dataManager.SetData(DataManager.DataManagerID.LastChannelGroup, CHANNEL_GROUP_NAME);
+                    // Turning off Group 3 as the last-used group sets LastChannelGroup to Group1.
+                    dataManager.SetData(DataManager.DataManagerID.LastChannelGroup, (int)YCEUtility.LastChannelGroup.Group1);
                 }
             }
 
@@ -423,10 +418,10 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 初期チャンネルグループ名称
-            int usableCHGroup = (int)Enum.Parse(typeof(GALVORIOUtility.UsableCHGroup),
+            int usableCHGroup = (int)Enum.Parse(typeof(YCEUtility.UsableCHGroup),
                                     Convert.ToInt32(checkBoxAdvancedSetupEXPCH.Checked).ToString());
 
             // 使用可能なチャンネルグループEXP
@@ -460,7 +455,7 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // チャンネルグループ１グループ名称
             dataManager.SetData(DataManager.DataManagerID.CHG1GroupName, chGroupNameTextBoxAdvancedSetupGroup1.Text);
@@ -492,7 +487,7 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // チャンネルグループ2グループ名称
             dataManager.SetData(DataManager.DataManagerID.CHG2GroupName, chGroupNameTextBoxAdvancedSetupGroup2.Text);
@@ -523,7 +518,7 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // チャンネルグループ3グループ名称
             dataManager.SetData(DataManager.DataManagerID.CHG3GroupName, chGroupNameTextBoxAdvancedSetupGroup3.Text);
@@ -554,7 +549,7 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // EXP channel group name (the page has no box of that name, so the sender's text)
             dataManager.SetData(DataManager.DataManagerID.EXPCHGroupName, ((TextBox)sender).Text);
@@ -585,7 +580,7 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // TXPoDisplay表示モード
             int txpodisplay = (int)comboBoxAdvancedSetupTXPoDisplay.SelectedValue;
@@ -610,13 +605,13 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // SCAN表示モード
             string scanString = comboBoxAdvancedSetupSCAN.SelectedItem as string;
 
             // SCAN表示モード読み込み
-            int scan = (int)Enum.Parse(typeof(GALVORIOUtility.Scan), scanString);
+            int scan = (int)Enum.Parse(typeof(YCEUtility.Scan), scanString);
 
             // Scan is stored as a bool: the member with value 0 gives false and any other value
             // gives true.
@@ -638,13 +633,13 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // DualWatch表示モード
             string dualWatchString = comboBoxAdvancedSetupDualWatch.SelectedItem as string;
 
             // DualWatch表示モード読み込み
-            int dualWatch = (int)Enum.Parse(typeof(GALVORIOUtility.DualWatch), dualWatchString);
+            int dualWatch = (int)Enum.Parse(typeof(YCEUtility.DualWatch), dualWatchString);
 
             // DualWatch is stored as a bool: the member with value 0 gives false and any other
             // value gives true.
@@ -661,7 +656,7 @@ namespace BRIRATIX
         private void checkBoxAdvancedSetupGroup1_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status02);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status02);
         }
 
         /// <summary>
@@ -672,7 +667,7 @@ namespace BRIRATIX
         private void checkBoxAdvancedSetupGroup2_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status02);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status02);
         }
 
         /// <summary>
@@ -683,7 +678,7 @@ namespace BRIRATIX
         private void checkBoxAdvancedSetupGroup3_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status02);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status02);
         }
 
         /// <summary>
@@ -694,7 +689,7 @@ namespace BRIRATIX
         private void checkBoxAdvancedSetupWXCHGroup_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status02);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status02);
         }
 
         /// <summary>
@@ -705,7 +700,7 @@ namespace BRIRATIX
         private void checkBoxAdvancedSetupEXPCH_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status02);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status02);
         }
 
         /// <summary>
@@ -716,7 +711,7 @@ namespace BRIRATIX
         private void checkBoxAdvancedSetupSPCH_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status02);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status02);
         }
 
         /// <summary>
@@ -727,7 +722,7 @@ namespace BRIRATIX
         private void chGroupNameTextBoxAdvancedSetupGroup1_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status64);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status64);
         }
 
         /// <summary>
@@ -738,7 +733,7 @@ namespace BRIRATIX
         private void chGroupNameTextBoxAdvancedSetupGroup2_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status64);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status64);
         }
 
         /// <summary>
@@ -749,7 +744,7 @@ namespace BRIRATIX
         private void chGroupNameTextBoxAdvancedSetupGroup3_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status64);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status64);
         }
 
         /// <summary>
@@ -760,7 +755,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupTXPoDisplay_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -771,7 +766,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupTXTOTTimer_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -782,7 +777,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupBusyLockOut_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -793,7 +788,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupScrambler_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -804,7 +799,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupFactoryResetDisplay_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -815,7 +810,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupWelcomDisplay_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -826,7 +821,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupSCAN_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -837,7 +832,7 @@ namespace BRIRATIX
         private void comboBoxAdvancedSetupDualWatch_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status03);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status03);
         }
 
         /// <summary>
@@ -848,7 +843,7 @@ namespace BRIRATIX
         private void chGroupNameTextBoxAdvancedSetupEXPCH_Enter(object sender, EventArgs e)
         {
             // ステータスバーにメッセージ表示
-            GALVORIOUtility.SetStatusBarMessage(GALVORIO25Resources.Status64);
+            YCEUtility.SetStatusBarMessage(YCE25Resources.Status64);
         }
 
         /// <summary>
@@ -866,13 +861,13 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // BusyLockOut表示モード
             string busyLockOutString = comboBoxAdvancedSetupBusyLockOut.SelectedItem as string;
 
             // BusyLockOut表示モード読み込み
-            int busyLockOut = (int)Enum.Parse(typeof(GALVORIOUtility.BusyLockOut), busyLockOutString);
+            int busyLockOut = (int)Enum.Parse(typeof(YCEUtility.BusyLockOut), busyLockOutString);
 
             // This is stored as an int, matching the (int) cast in Refresh.
             dataManager.SetData(DataManager.DataManagerID.BusyLockOut, busyLockOut);
@@ -894,7 +889,7 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // TXTOT Timer表示モード
             int txtotTimer = (int)comboBoxAdvancedSetupTXTOTTimer.SelectedValue;
@@ -920,10 +915,10 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 初期チャンネルグループ名称
-            int usableCHGroup = (int)Enum.Parse(typeof(GALVORIOUtility.UsableCHGroup),
+            int usableCHGroup = (int)Enum.Parse(typeof(YCEUtility.UsableCHGroup),
                                     Convert.ToInt32(checkBoxAdvancedSetupWXGroup.Checked).ToString());
 
             // 使用可能なチャンネルグループWX
@@ -956,10 +951,10 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // 初期チャンネルグループ名称
-            int usableCHGroup = (int)Enum.Parse(typeof(GALVORIOUtility.UsableCHGroup),
+            int usableCHGroup = (int)Enum.Parse(typeof(YCEUtility.UsableCHGroup),
                                     Convert.ToInt32(checkBoxAdvancedSetupSPCH.Checked).ToString());
 
             // 使用可能なチャンネルグループSP
@@ -991,13 +986,13 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // スクランブラ表示モード
             string scramblerString = comboBoxAdvancedSetupScrambler.SelectedItem as string;
 
             // スクランブラ表示モード読み込み
-            int scrambler = (int)Enum.Parse(typeof(GALVORIOUtility.Scrambler), scramblerString);
+            int scrambler = (int)Enum.Parse(typeof(YCEUtility.Scrambler), scramblerString);
 
             // This is stored as an int, matching the (int) cast in Refresh.
             dataManager.SetData(DataManager.DataManagerID.Scrambler, scrambler);
@@ -1018,13 +1013,13 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // FactoryResetDisplay表示モード
             string factoryResetDisplayString = comboBoxAdvancedSetupFactoryResetDisplay.SelectedItem as string;
 
             // FactoryResetDisplay表示モード読み込み
-            int factoryResetDisplay = (int)Enum.Parse(typeof(GALVORIOUtility.FactoryResetDisplay), factoryResetDisplayString);
+            int factoryResetDisplay = (int)Enum.Parse(typeof(YCEUtility.FactoryResetDisplay), factoryResetDisplayString);
 
             // This is stored as an int, matching the (int) cast in Refresh.
             dataManager.SetData(DataManager.DataManagerID.FactoryResetDisplay, factoryResetDisplay);
@@ -1045,13 +1040,13 @@ namespace BRIRATIX
             }
 
             // DataManager取得
-            DataManager dataManager = GALVORIOUtility.GetDataManager();
+            DataManager dataManager = YCEUtility.GetDataManager();
 
             // WelcomDisplay表示モード
             string welcomDisplayString = comboBoxAdvancedSetupWelcomDisplay.SelectedItem as string;
 
             // WelcomDisplay表示モード読み込み
-            int welcomDisplay = (int)Enum.Parse(typeof(GALVORIOUtility.WelcomDisplay), welcomDisplayString);
+            int welcomDisplay = (int)Enum.Parse(typeof(YCEUtility.WelcomDisplay), welcomDisplayString);
 
             // This is stored as an int, matching the (int) cast in Refresh.
             dataManager.SetData(DataManager.DataManagerID.WelcomDisplay, welcomDisplay);
