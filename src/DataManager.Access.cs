@@ -1356,8 +1356,8 @@ namespace BRIRATIX
             TransmittedLogData ret = new TransmittedLogData();
 
             int posiTimePos = logDataPos + 32;
-            ret.PositionTimeH = this.getBCD(posiTimePos, 1, true);
-            ret.PositionTimeM = this.getBCD(posiTimePos + 1, 1, true);
+            ret.PositionTimeH = this.getBCD(posiTimePos, TRANSMITTEDLOGDATA_POSITIONTIME_H_SIZE, true);
+            ret.PositionTimeM = this.getBCD(posiTimePos + TRANSMITTEDLOGDATA_POSITIONTIME_H_SIZE, TRANSMITTEDLOGDATA_POSITIONTIME_M_SIZE, true);
 
             int latPos = posiTimePos + TRANSMITTEDLOGDATA_POSITIONTIME_SIZE;
             ret.PositionLat = this.getBCD(latPos, TRANSMITTEDLOGDATA_LAT_SIZE, true);

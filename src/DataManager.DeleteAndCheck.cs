@@ -915,7 +915,6 @@ namespace BRIRATIX
                 // index therefore removes two successive records. An index at or past the last
                 // record only refills that slot with 0xFF.
                 int delIndex = delIndexList[i] - count;
-                Int32 targetPosition = getTransmittedLogDataMemoryPosition(delIndex);
 
                 for (int currentIndex = delIndex; currentIndex < YCEUtility.MaxTransmittedLogDataCount; currentIndex++)
                 {
@@ -927,10 +926,10 @@ namespace BRIRATIX
                     if (data == null)
                     {
                         //前詰めのソースがなければ、指定Indexの位置に標準値(0xFF)を入れて終了
-                        Int32 sourcePosition = getTransmittedLogDataMemoryPosition(currentIndex);
-                        for (int j = 0; j < 64; j++)
+                        Int32 targetPosition = getTransmittedLogDataMemoryPosition(currentIndex);
+                        for (int j = 0; j < TRANSMITTEDLOGDATA_SIZE; j++)
                         {
-                            this._BinaryData[sourcePosition + j] = 0xFF;
+                            this._BinaryData[targetPosition + j] = 0xFF;
                         }
 
                         break;
@@ -938,12 +937,12 @@ namespace BRIRATIX
                     else
                     {
                         //Indexを更新し、指定のIndexの位置にセット
-                        Int32 sourcePosition = getTransmittedLogDataMemoryPosition(currentIndex);
+                        Int32 targetPosition = getTransmittedLogDataMemoryPosition(currentIndex);
                         // The bytes come from the record read at currentIndex + 1 and are written
                         // into the currentIndex slot.
-                        for (int j = 0; j < 64; j++)
+                        for (int j = 0; j < TRANSMITTEDLOGDATA_SIZE; j++)
                         {
-                            this._BinaryData[sourcePosition + j] = data.LogByteData[j];
+                            this._BinaryData[targetPosition + j] = data.LogByteData[j];
                         }
                     }
                 }
@@ -969,17 +968,16 @@ namespace BRIRATIX
                 // The same offset rule applies: each completed deletion moves later records up one
                 // slot.
                 int delIndex = delIndexList[i] - count;
-                getRXDistressLogDataMemoryPosition(delIndex);
 
                 for (int currentIndex = delIndex; currentIndex < YCEUtility.MaxRXDistressLogDataCount; currentIndex++)
                 {
                     if (GetRXDistressLogData(currentIndex + 1) == null)
                     {
                         //前詰めのソースがなければ、指定Indexの位置に標準値(0xFF)を入れて終了
-                        Int32 sourcePosition = getRXDistressLogDataMemoryPosition(currentIndex);
-                        for (int j = 0; j < 64; j++)
+                        Int32 targetPosition = getRXDistressLogDataMemoryPosition(currentIndex);
+                        for (int j = 0; j < RXDISTRESSLOGDATA_SIZE; j++)
                         {
-                            this._BinaryData[sourcePosition + j] = 0xFF;
+                            this._BinaryData[targetPosition + j] = 0xFF;
                         }
 
                         break;
@@ -989,7 +987,7 @@ namespace BRIRATIX
                         //Indexを更新し、指定のIndexの位置にセット
                         Int32 sourcePosition = getRXDistressLogDataMemoryPosition(currentIndex + 1);
                         Int32 targetPosition = getRXDistressLogDataMemoryPosition(currentIndex);
-                        for (int j = 0; j < 64; j++)
+                        for (int j = 0; j < RXDISTRESSLOGDATA_SIZE; j++)
                         {
                             this._BinaryData[targetPosition + j] = this._BinaryData[sourcePosition + j];
                         }
@@ -1015,17 +1013,16 @@ namespace BRIRATIX
             {
                 // The offset is by completed deletions, as for distress logs.
                 int delIndex = delIndexList[i] - count;
-                getRXOtherCallLogDataMemoryPosition(delIndex);
 
                 for (int currentIndex = delIndex; currentIndex < YCEUtility.MaxRXOtherCallDataCount; currentIndex++)
                 {
                     if (GetRXOtherCallLogData(currentIndex + 1) == null)
                     {
                         //前詰めのソースがなければ、指定Indexの位置に標準値(0xFF)を入れて終了
-                        Int32 sourcePosition = getRXOtherCallLogDataMemoryPosition(currentIndex);
-                        for (int j = 0; j < 64; j++)
+                        Int32 targetPosition = getRXOtherCallLogDataMemoryPosition(currentIndex);
+                        for (int j = 0; j < RXOTHERCALLLOGDATA_SIZE; j++)
                         {
-                            this._BinaryData[sourcePosition + j] = 0xFF;
+                            this._BinaryData[targetPosition + j] = 0xFF;
                         }
 
                         break;
@@ -1035,7 +1032,7 @@ namespace BRIRATIX
                         //Indexを更新し、指定のIndexの位置にセット
                         Int32 sourcePosition = getRXOtherCallLogDataMemoryPosition(currentIndex + 1);
                         Int32 targetPosition = getRXOtherCallLogDataMemoryPosition(currentIndex);
-                        for (int j = 0; j < 64; j++)
+                        for (int j = 0; j < RXOTHERCALLLOGDATA_SIZE; j++)
                         {
                             this._BinaryData[targetPosition + j] = this._BinaryData[sourcePosition + j];
                         }
@@ -1082,7 +1079,7 @@ namespace BRIRATIX
             {
                 // This only tests whether GetData throws. The value is discarded, and any
                 // exception counts as a failure.
-                var id1 = this.GetData(id);
+                this.GetData(id);
             }
             catch
             {
@@ -1102,7 +1099,7 @@ namespace BRIRATIX
             try
             {
                 // As with the destination check, only a successful read matters.
-                var value1 = this.GetData(id);
+                this.GetData(id);
             }
             catch
             {

@@ -1042,7 +1042,7 @@ namespace BRIRATIX
 
             int memPos2 = memPos1 + 5;
 
-            string rxFrequency = this.getBCD(memPos2, 3, false);
+            string rxFrequency = this.getBCD(memPos2, EXPCHANNELRX_SIZE, false);
             if (!string.IsNullOrEmpty(rxFrequency))
             {
                 // The last BCD digit is dropped before 100000 is added. For example, digits
@@ -1051,12 +1051,12 @@ namespace BRIRATIX
                 ret.FrequencyRX = freq.ToString();
             }
 
-            int memPos3 = memPos2 + 3;
+            int memPos3 = memPos2 + EXPCHANNELRX_SIZE;
             // Only the first 2 of the 3 TX bytes decide whether a TX frequency exists. If they
             // decode empty, FrequencyTX is an empty string instead of being left unset.
             if (!string.IsNullOrEmpty(this.getBCD(memPos3, 2, false)))
             {
-                string txFrequency = this.getBCD(memPos3, 3, false);
+                string txFrequency = this.getBCD(memPos3, EXPCHANNELTX_SIZE, false);
                 int freq = Convert.ToInt32(txFrequency.Substring(0, txFrequency.Length - 1)) + 100000;
                 ret.FrequencyTX = freq.ToString();
             }
@@ -1069,9 +1069,7 @@ namespace BRIRATIX
             int bin2 = Convert.ToInt32(this.getBool(memPos1, 2));
             // Bits 3 and 2 of the first byte form a 0–3 value: bit 3 counts 2 and bit 2 counts 1.
             ret.LowPowerOnly = (bin1 * 2) + bin2;
-            bool powerUp = this.getBool(memPos1, 1);
-
-            ret.PowerUp = Convert.ToByte(powerUp);
+            ret.PowerUp = Convert.ToByte(this.getBool(memPos1, 1));
 
             if (this.getBool(memPos1 + 1, 7))
             {
@@ -1150,20 +1148,19 @@ namespace BRIRATIX
 
             int logDataPos = this.getTransmittedLogDataMemoryPosition(index);
 
-            // The name is the reverse of its meaning: the flag becomes true as soon as one byte is
-            // not 0xFF. A record that is 0xFF in all 64 bytes counts as an empty slot and yields
-            // null.
-            bool allFFFlag = false;
+            // The flag becomes true as soon as one byte is not 0xFF. A record that is 0xFF in all
+            // 64 bytes counts as an empty slot and yields null.
+            bool hasData = false;
             for (int i = logDataPos; i < (logDataPos + TRANSMITTEDLOGDATA_SIZE); i++)
             {
                 if (this._BinaryData[i] != 0xFF)
                 {
-                    allFFFlag = true;
+                    hasData = true;
                     break;
                 }
             }
 
-            if (!allFFFlag)
+            if (!hasData)
             {
                 return null;
             }
@@ -1247,8 +1244,8 @@ namespace BRIRATIX
             // The position block sits at a fixed byte 32 of the 64-byte record, whatever precedes
             // it. Changing a field size earlier in the record does not move it.
             int posiTimePos = logDataPos + 32;
-            ret.PositionTimeH = this.getBCD(posiTimePos, 1, true);
-            ret.PositionTimeM = this.getBCD(posiTimePos + 1, 1, true);
+            ret.PositionTimeH = this.getBCD(posiTimePos, TRANSMITTEDLOGDATA_POSITIONTIME_H_SIZE, true);
+            ret.PositionTimeM = this.getBCD(posiTimePos + TRANSMITTEDLOGDATA_POSITIONTIME_H_SIZE, TRANSMITTEDLOGDATA_POSITIONTIME_M_SIZE, true);
 
             int latPos = posiTimePos + TRANSMITTEDLOGDATA_POSITIONTIME_SIZE;
             int b1 = this._BinaryData[latPos];
@@ -1261,9 +1258,7 @@ namespace BRIRATIX
             }
             else
             {
-                // This uses the waypoint latitude size. It is 4, the same value as
-                // TRANSMITTEDLOGDATA_LAT_SIZE, so the two must stay equal.
-                ret.PositionLat = this.getBCD(latPos, WAYPOINTDATALAT_SIZE, true);
+                ret.PositionLat = this.getBCD(latPos, TRANSMITTEDLOGDATA_LAT_SIZE, true);
             }
 
             int latNSPos = latPos + TRANSMITTEDLOGDATA_LAT_SIZE;
@@ -1287,7 +1282,7 @@ namespace BRIRATIX
             // The extra + 1 skips one byte after the E/W flag, so EOS is read two bytes past
             // lonEWPos.
             int eosPos = lonEWPos + 1 + 1;
-            string eos = this.getBCD(eosPos, 2, false);
+            string eos = this.getBCD(eosPos, TRANSMITTEDLOGDATA_EOS_SIZE, false);
             if (!string.IsNullOrEmpty(eos))
             {
                 ret.EOS = Convert.ToInt32(eos);
