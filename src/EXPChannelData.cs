@@ -43,7 +43,7 @@ namespace BRIRATIX
 			get
 			{
 				string str = string.Empty;
-				bool Flag1 = false;
+				bool ch1Unset = false;
 
 				// The IsNullOrEmpty test never fails, because a char's ToString always has length
 				// 1. Only the '\0' comparison excludes unset characters.
@@ -53,22 +53,22 @@ namespace BRIRATIX
 				}
 				else
 				{
-					Flag1 = true;
+					ch1Unset = true;
 				}
 
-				bool Flag2 = false;
+				bool ch2Unset = false;
 				if (!string.IsNullOrEmpty(CH2.ToString()) && CH2 != 0)
 				{
 					str = str + CH2.ToString();
 				}
 				else
 				{
-					Flag2 = true;
+					ch2Unset = true;
 				}
 
 				if (!string.IsNullOrEmpty(CH3.ToString()) && CH3 != 0)
 				{
-					if (!Flag1 && Flag2)
+					if (!ch1Unset && ch2Unset)
 					{
 						str += " ";
 					}

@@ -190,7 +190,7 @@ namespace BRIRATIX
 
 		/// <summary>
 		/// Returns an empty string when Format or EOS has no table entry. When Telec1 names a
-		/// distress reply, the relay text replaces everything built before it.
+		/// distress relay, the relay text replaces everything built before it.
 		/// </summary>
 		internal string GetCallString()
 		{
@@ -230,8 +230,8 @@ namespace BRIRATIX
 			}
 
             // -1 means Telec1 is not present. A value that is no key of DSCLogDataTelec1 is no
-            // distress reply.
-            if (this.Telec1 != -1 && YCEUtility.DSCLogDataTelec1.ContainsKey(this.Telec1) && YCEUtility.DSCLogDataTelec1[this.Telec1].Equals(YCEUtility.DSCLOGDATA_TELEC1_DISTRESSREPLY))
+            // distress relay.
+            if (this.Telec1 != -1 && YCEUtility.DSCLogDataTelec1.ContainsKey(this.Telec1) && YCEUtility.DSCLogDataTelec1[this.Telec1].Equals(YCEUtility.DSCLOGDATA_TELEC1_DISTRESSRELAY))
             {
                 if (eos.Equals(YCEUtility.DSCLOGDATA_EOS_BQ))
                 {
@@ -379,15 +379,11 @@ namespace BRIRATIX
 
 			if (YCEUtility.DSCLogDataFormat[this.Format].Equals(YCEUtility.DSCLOGDATA_FORMAT_ALLSHIPS))
 			{
-				string statusStr = string.Empty;
-
 				if (!YCEUtility.DSCLogDataStatus.ContainsKey(this.Status))
 				{
 					return retStr;
 				}
 
-				statusStr = YCEUtility.DSCLogDataStatus[this.Status];
-				
 				DataManager dataMan = YCEUtility.GetDataManager();
 
 				IndividualData indivData = null;

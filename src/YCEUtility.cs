@@ -900,7 +900,7 @@ namespace BRIRATIX
         internal const string DSCLOGDATA_FORMAT_ALLSHIPS = "All Ships";
         internal const string DSCLOGDATA_STATUS_ACKNOWLEDGED_STR = "Acknowledged";
         internal const string DSCLOGDATA_STATUS_CANCELED_STR = "Canceled";
-        internal const string DSCLOGDATA_TELEC1_DISTRESSREPLY = "Distress Relay";
+        internal const string DSCLOGDATA_TELEC1_DISTRESSRELAY = "Distress Relay";
         internal const string DSCLOGDATA_EOS_BQ = "ACK BQ";
         internal const string DSCLOGDATA_EOS_EOS = "EOS";
         internal const string DSCLOGDATA_EOS_BQ_RELAY_ACK = "Distress Relay ACK";
@@ -932,7 +932,7 @@ namespace BRIRATIX
         {
             { 100, "All Modes TP" }, { 101, "Duplex TP" }, { 103, "Polling" }, { 104, "Unable to Comply" },
             { 105, "End of Call" }, { 106, "Data" }, { 109, "J3E TP" }, { 110, "Distress ACK" },
-            { 112, DSCLOGDATA_TELEC1_DISTRESSREPLY }, { 118, "Test" }, { 121, "Position Update" }, { 126, "No Information" }
+            { 112, DSCLOGDATA_TELEC1_DISTRESSRELAY }, { 118, "Test" }, { 121, "Position Update" }, { 126, "No Information" }
         };
 
         /// <summary>
