@@ -35,7 +35,6 @@ namespace BRIRATIX.Tests
             return ((List<T>)dataManager.GetData(id)).Select(name);
         }
 
-        // Job 2
         [Fact]
         public void SettingsReadBackWhatWasSetAndOnlyTheirBytesChange()
         {
@@ -108,7 +107,6 @@ namespace BRIRATIX.Tests
             }
         }
 
-        // Job 3
         [Fact]
         public void DirectoriesReadBackAndDeleteMovesLaterEntriesUp()
         {
@@ -187,7 +185,6 @@ namespace BRIRATIX.Tests
             }
         }
 
-        // Job 4
         [Fact]
         public void ChannelListsReadBackWhatWasSet()
         {
@@ -280,7 +277,6 @@ namespace BRIRATIX.Tests
             put(dataManager, distress + 64, "01" + "FFFFFFFF" + "FFFF" + "0116" + "366999999F" + "0101" + "0112" + "0110" + "366123456F" + "01" + "FFFFFFFFFFFF" + "FFFF" + POSITION.Substring(4));
         }
 
-        // Job 5
         [Fact]
         public void LogsReadBackFromTheImageAndDeleteRemovesTheChosenRecords()
         {
@@ -324,7 +320,7 @@ namespace BRIRATIX.Tests
             Assert.Equal(YCEUtility.DSCLogDataNatureOf[101], alert.GetNatureOfString());
             Assert.Equal("15:30 UTC", alert.GetPositionTimeString());
             Assert.Equal(YCE25Resources.LogPositionErr, unset.GetPositionTimeString());
-            // A Telec1 code with no text is no distress reply.
+            // A Telec1 code with no text is no distress relay.
             string call = alert.GetCallString();
             alert.Telec1 = 99;
             Assert.Equal(call, alert.GetCallString());

@@ -43,7 +43,6 @@ namespace BRIRATIX.Tests
             return Convert.ToInt32(Enum.Parse(type, (string)combo.SelectedItem));
         }
 
-        // Job 1
         [Fact]
         public void PageOpensFromTheTreeAndShowsTheTemplatesValues()
         {
@@ -65,7 +64,6 @@ namespace BRIRATIX.Tests
             }
         }
 
-        // Job 2
         [Fact]
         public void EachChangeableComboStoresItsChoiceAndShowsItAgainAfterComingBack()
         {
@@ -91,7 +89,6 @@ namespace BRIRATIX.Tests
             }
         }
 
-        // Job 3
         [Theory]
         [InlineData("IndividualDirectory", true, false, false)]
         [InlineData("GroupDirectory", false, true, false)]
@@ -121,7 +118,6 @@ namespace BRIRATIX.Tests
             }
         }
 
-        // Job 4
         [Fact]
         public void EnteringAControlShowsItsHintInTheStatusBar()
         {
