@@ -118,9 +118,9 @@ namespace BRIRATIX
                 return;
             }
 
-            int nSystemInstancee = (int)comboBox.SelectedValue;
+            int nSystemInstance = (int)comboBox.SelectedValue;
 
-            dataManager.SetData(DataManager.DataManagerID.SystemInstance, nSystemInstancee);
+            dataManager.SetData(DataManager.DataManagerID.SystemInstance, nSystemInstance);
         }
 
         /// <summary>

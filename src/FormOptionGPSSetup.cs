@@ -162,12 +162,12 @@ namespace BRIRATIX
 			// The stored number is turned into its string form and parsed, giving the enum member
 			// whose name matches a combo item; a number without a named member gives an item that
 			// is not in the list.
-			YCEUtility.Pinning pinning = (YCEUtility.Pinning)Enum.Parse(typeof(YCEUtility.Pinning), Convert.ToInt32(nPinning).ToString());
+			YCEUtility.Pinning pinning = (YCEUtility.Pinning)Enum.Parse(typeof(YCEUtility.Pinning), nPinning.ToString());
 			comboBoxOptionGPSSetupPinning.SelectedItem = pinning.ToString();
 
 			int nDifferentialGPS = (int)dataManager.GetData(DataManager.DataManagerID.DifferentialGPS);
-			YCEUtility.DifferentialGPS differentialGPGS = (YCEUtility.DifferentialGPS)Enum.Parse(typeof(YCEUtility.DifferentialGPS), Convert.ToInt32(nDifferentialGPS).ToString());
-            comboBoxOptionGPSSetupDifferentialGPS.SelectedItem = differentialGPGS.ToString();
+			YCEUtility.DifferentialGPS differentialGPS = (YCEUtility.DifferentialGPS)Enum.Parse(typeof(YCEUtility.DifferentialGPS), nDifferentialGPS.ToString());
+            comboBoxOptionGPSSetupDifferentialGPS.SelectedItem = differentialGPS.ToString();
 
             // SelectedValue is compared with the Keys, so the stored object has to be a boxed int
             // to select an entry.

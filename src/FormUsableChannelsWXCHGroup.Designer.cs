@@ -151,7 +151,7 @@ namespace BRIRATIX {
                     // 現在選択中のチャンネルをEnableはずしして書き込もうとしたら、書き込み前にチェックで使用可能なチャンネルを書き込みするようにしたので、
                     // ここでは特に何もしなくてよいかもしれないが下記は残しておくことにする。基本的にこのタイミングで呼ばれることもないし。
                     int iLastChannel = (int)dMan.GetData(DataManager.DataManagerID.LastChannel);
-                    if ((int)dMan.GetData(DataManager.DataManagerID.ChannelDisplayMode) == 1) {
+                    if ((int)dMan.GetData(DataManager.DataManagerID.ChannelDisplayMode) == (int)YCEUtility.ChannelDisplayMode.Weather) {
                         if (iLastChannel >= 1 && iLastChannel <= 10) {
                             if (iLastChannel == idx + 1) {
                                 dMan.SetData(DataManager.DataManagerID.LastChannel, this.getLastChannel());

@@ -141,9 +141,6 @@ namespace BRIRATIX {
             if (this.checkFrequency(strText)) {
                 Text = strText;
             } else {
-                if (String.IsNullOrEmpty(this.Tag as String)) {
-                    var strCaptionStart = YCEUtility.CaptionStart;
-                }
                 var strBand = "";
                 if (this.Parent.GetType() == typeof(FormRGChannelsEdit)) {
                     strBand = YCE25Resources.Menu06;        // "RG Channel[N]"
@@ -166,9 +163,7 @@ namespace BRIRATIX {
                     return String.Empty;
                 }
 
-                String text = strText;
-
-                foreach (char c in text) {
+                foreach (char c in strText) {
                     if (!Char.IsNumber(c) && !this._PermitedChars.Contains(c)) {
                         return String.Empty;
                     }
