@@ -14,7 +14,7 @@ namespace BRIRATIX {
 		/// Windows Forms needs a single-threaded apartment thread.
 		/// </summary>
 		[STAThread]
-		public static new void Main() {
+		public static void Main() {
 			// main_forUser
 			GALVORIO25Main_ForUser galvorio51 = new GALVORIO25Main_ForUser();
 			galvorio51.Start();

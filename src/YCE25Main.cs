@@ -169,7 +169,7 @@ namespace BRIRATIX
                         //modelCodeはGX2400
                         modelCode = (int)YCEUtility.ModelTypes.GX2400GPS;
                         //destinationはUSA
-                        destination = ((YCEUtility.Region)YCEUtility.Region.USA).ToString();
+                        destination = YCEUtility.Region.USA.ToString();
                         //fileName
                         foreach (YCEUtility.IniFileInfo iniFileInfo in YCEUtility.IniFileInfoList)
                         {
@@ -569,7 +569,7 @@ namespace BRIRATIX
             // Template files are named "<destination>_<hex model>.ini". Files that do not split
             // into exactly two parts, such as global.ini, are skipped. The model and region stored
             // in the list are read from the file contents, not from the name.
-            string[] filepathlist = Directory.GetFiles(@dir, "*.ini", SearchOption.TopDirectoryOnly);
+            string[] filepathlist = Directory.GetFiles(dir, "*.ini", SearchOption.TopDirectoryOnly);
 
             List<YCEUtility.IniFileInfo> infolist = new List<YCEUtility.IniFileInfo>();
             List<int> modellist = new List<int>();
